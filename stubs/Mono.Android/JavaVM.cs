@@ -181,8 +181,10 @@ namespace Android.Runtime {
 			if (field == null || Signature (field.FieldType) != signature)
 				throw new MissingFieldException ("java.lang.NoSuchFieldError: " + name);
 			lock (gate) {
-				fields.Add (field);
-				return new IntPtr (fields.Count);
+				int i = fields.IndexOf (field);
+				if (i < 0)
+					fields.Add (field);
+				return new IntPtr (i < 0 ? fields.Count : i + 1);
 			}
 		}
 

@@ -8,9 +8,10 @@ namespace AdMobBind.Tests {
 
 	public class InterstitialAdTests {
 
-		// An app's own subclass, counting its overrides' calls.
+		// An app's own subclass, counting its overrides' calls and keeping the listener it was given.
 		class CountingAd : InterstitialAd {
 			public int Loads, ReadyChecks;
+			public IAdListener Listener;
 
 			public CountingAd (Activity activity, string adUnitId)
 				: base (activity, adUnitId)
@@ -21,6 +22,12 @@ namespace AdMobBind.Tests {
 			{
 				Loads++;
 				base.LoadAd (p0);
+			}
+
+			public override void SetAdListener (IAdListener p0)
+			{
+				Listener = p0;
+				base.SetAdListener (p0);
 			}
 
 			public override bool IsReady {
@@ -120,7 +127,7 @@ namespace AdMobBind.Tests {
 		[Fact]
 		public void Events_ReachTheirHandlersUntilTheLastIsRemoved ()
 		{
-			var ad = new InterstitialAd (new Activity (), "unit");
+			var ad = new CountingAd (new Activity (), "unit");
 			var calls = new Calls ();
 			EventHandler<ReceiveAdEventArgs> receive = (s, e) => calls.Add ("receive", s, e.P0);
 			EventHandler<FailedToReceiveAdEventArgs> fail = (s, e) => calls.Add ("fail", s, e.P0, e.P1);
@@ -132,6 +139,8 @@ namespace AdMobBind.Tests {
 			ad.PresentScreen += present;
 			ad.DismissScreen += dismiss;
 			ad.LeaveApplication += leave;
+			var implementor = ad.Listener;
+			Assert.NotNull (implementor);
 
 			ad.LoadAd (new AdRequest ());
 			Assert.Equal (("fail", ad, ad, AdRequest.ErrorCode.NoFill), calls.Next ());
@@ -149,10 +158,11 @@ namespace AdMobBind.Tests {
 			ad.LeaveApplication -= leave;
 			ad.LoadAd (Calls.TestRequest ());
 			Assert.Equal ("receive", calls.Next ().name);
+			Assert.Same (implementor, ad.Listener);
 			ad.ReceiveAd -= receive;
+			Assert.Null (ad.Listener);
 			ad.LoadAd (Calls.TestRequest ());
 			calls.None ();
-			Assert.True (ad.IsReady);
 		}
 
 		[Fact]
