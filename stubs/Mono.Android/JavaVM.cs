@@ -30,7 +30,8 @@ namespace Android.Runtime {
 		static readonly List<FieldInfo> fields = new List<FieldInfo> ();
 		static readonly Dictionary<(MethodBase, bool), Func<object, object[], object>> thunks = new Dictionary<(MethodBase, bool), Func<object, object[], object>> ();
 		static readonly Dictionary<Type, Type> wrappers = new Dictionary<Type, Type> ();
-		static readonly List<(MethodInfo java, RegisterAttribute register, Type declaring)> slots = new List<(MethodInfo, RegisterAttribute, Type)> ();
+		// A wrapper's overridden member and the Get…Handler that gives its connector's delegate.
+		static readonly List<(MethodInfo java, MethodInfo handler)> slots = new List<(MethodInfo, MethodInfo)> ();
 		static readonly ModuleBuilder module = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JavaCallableWrappers"), AssemblyBuilderAccess.Run).DefineDynamicModule ("JavaCallableWrappers");
 		static long next;
 
@@ -152,18 +153,29 @@ namespace Android.Runtime {
 					.FirstOrDefault (m => JavaName (m) == name && Signature (m) == signature);
 			if (method == null)
 				throw new MissingMethodException ("java.lang.NoSuchMethodError: " + JavaName (type) + "." + name + signature);
-			lock (gate) {
-				int i = methods.IndexOf (method);
-				if (i < 0)
-					methods.Add (method);
-				return new IntPtr (i < 0 ? methods.Count : i + 1);
-			}
+			return Id (methods, method);
 		}
 
 		public static MethodBase Method (IntPtr methodID)
 		{
+			return Member (methods, methodID);
+		}
+
+		// A method's or field's id: one for each, its place in the table from 1.
+		static IntPtr Id<T> (List<T> table, T member)
+		{
+			lock (gate) {
+				int i = table.IndexOf (member);
+				if (i < 0)
+					table.Add (member);
+				return new IntPtr (i < 0 ? table.Count : i + 1);
+			}
+		}
+
+		static T Member<T> (List<T> table, IntPtr id)
+		{
 			lock (gate)
-				return methods [(int) methodID - 1];
+				return table [(int) id - 1];
 		}
 
 		// The constructor that a Java object of this C# peer's class runs: its Java base's.
@@ -180,18 +192,12 @@ namespace Android.Runtime {
 			var field = ((Type) Deref (klass)).GetField (name, BindingFlags.Public | BindingFlags.Static);
 			if (field == null || Signature (field.FieldType) != signature)
 				throw new MissingFieldException ("java.lang.NoSuchFieldError: " + name);
-			lock (gate) {
-				int i = fields.IndexOf (field);
-				if (i < 0)
-					fields.Add (field);
-				return new IntPtr (i < 0 ? fields.Count : i + 1);
-			}
+			return Id (fields, field);
 		}
 
 		public static FieldInfo Field (IntPtr fieldID)
 		{
-			lock (gate)
-				return fields [(int) fieldID - 1];
+			return Member (fields, fieldID);
 		}
 
 		// Runs a Java member on a Java object (null for a static one), virtually or not, and returns its Java result.
@@ -287,7 +293,7 @@ namespace Android.Runtime {
 					bool ofInterface = jm.DeclaringType.IsInterface;
 					if (!registered.TryGetValue (JavaName (jm) + Signature (jm), out var target) && !ofInterface)
 						continue;
-					slots.Add ((jm, target.Item1, target.Item2));
+					slots.Add ((jm, target.Item1 == null ? null : Handler (target.Item1, target.Item2)));
 					var parameters = jm.GetParameters ().Select (p => p.ParameterType).ToArray ();
 					var mb = tb.DefineMethod (jm.Name, MethodAttributes.Public | MethodAttributes.Virtual | MethodAttributes.HideBySig, jm.ReturnType, parameters);
 					if (ofInterface)
@@ -324,20 +330,24 @@ namespace Android.Runtime {
 			return Ref (RuntimeHelpers.GetUninitializedObject (javaClass));
 		}
 
-		// A Java call of a peer's member: its connector's Get…Handler (on the type after ':', else on the
-		// declaring type) gives the delegate, called with (jnienv, the object's handle, each argument).
-		static object Dispatch (object self, int slot, object[] args)
+		// A registered member's connector names its Get…Handler: on the type after ':', else on the declaring type.
+		static MethodInfo Handler (RegisterAttribute register, Type declaring)
 		{
-			MethodInfo java;
-			RegisterAttribute register;
-			Type declaring;
-			lock (gate)
-				(java, register, declaring) = slots [slot];
-			if (register == null)
-				throw new MissingMethodException ("java.lang.AbstractMethodError: " + java.Name);
 			var connector = register.Connector.Split (':');
 			var owner = connector.Length > 1 ? Type.GetType (connector [1], true) : declaring;
-			var handler = (Delegate) owner.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			return owner.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+		}
+
+		// A Java call of a peer's member: the delegate of its Get…Handler, called with (jnienv, the object's
+		// handle, each argument).
+		static object Dispatch (object self, int slot, object[] args)
+		{
+			MethodInfo java, getHandler;
+			lock (gate)
+				(java, getHandler) = slots [slot];
+			if (getHandler == null)
+				throw new MissingMethodException ("java.lang.AbstractMethodError: " + java.Name);
+			var handler = (Delegate) getHandler.Invoke (null, null);
 			var parameters = java.GetParameters ();
 			var values = new object [args.Length + 2];
 			values [0] = IntPtr.Zero;
