@@ -71,7 +71,7 @@ namespace Java.Util {
 	public class Map : Dictionary<object, object> {
 		public override string ToString ()
 		{
-			return "{" + string.Join (", ", this.Select (e => e.Key + "=" + e.Value)) + "}";
+			return "{" + string.Join (", ", this.Select (e => e.Key + "=" + (e.Value ?? "null"))) + "}";
 		}
 	}
 
@@ -89,7 +89,7 @@ namespace Java.Util {
 
 		public override string ToString ()
 		{
-			return "[" + string.Join (", ", this) + "]";
+			return "[" + string.Join (", ", this.Select (e => e ?? "null")) + "]";
 		}
 	}
 }

@@ -28,6 +28,7 @@ namespace AdMobBind.Tests {
 			request.AddExtra ("color", JavaString ("red"));
 			request.SetExtras (new Dictionary<string, Java.Lang.Object> { ["theme"] = JavaString ("dark") });
 			request.AddExtra ("size", JavaString ("large"));
+			request.AddExtra ("note", null);
 			request.AddTestDevice ("device-a");
 			request.SetTestDevices (new[] { "device-b" });
 			request.SetBirthday ("19800101");
@@ -39,13 +40,17 @@ namespace AdMobBind.Tests {
 			var map = request.GetRequestMap (activity);
 			Assert.Equal (8, map.Count);
 			Assert.Equal ("[go, shogi]", map ["keywords"].ToString ());
-			Assert.Equal ("{theme=dark, size=large}", map ["extras"].ToString ());
+			Assert.Equal ("{theme=dark, size=large, note=null}", map ["extras"].ToString ());
 			Assert.Equal ("[device-b]", map ["testDevices"].ToString ());
 			Assert.Equal ("19800101", map ["birthday"].ToString ());
 			Assert.Equal ("FEMALE", map ["gender"].ToString ());
 			Assert.Equal ("52.5,13.25", map ["location"].ToString ());
 			Assert.Equal ("true", map ["plusOneOptOut"].ToString ());
 			Assert.Equal ("false", map ["testing"].ToString ());
+
+			var nullKeyword = new AdRequest ();
+			nullKeyword.AddKeyword (null);
+			Assert.Equal ("[null]", nullKeyword.GetRequestMap (activity) ["keywords"].ToString ());
 		}
 
 		[Fact]
